@@ -4,7 +4,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Lowers its own coun and counf by 5 while the matching player is on square 25, 47, 57, 68 or 90.
+/// Lowers its own coun and counf by 5, three seconds after the matching player lands on square 25,
+/// 47, 57, 68 or 90.
 /// </summary>
 public class watret : MonoBehaviour
 {
@@ -20,14 +21,18 @@ public class watret : MonoBehaviour
 	
 	void Update ()
     {
+        // A coroutine starts only when a player moves, and is handed that player's new square alone
+        // (0 for the other), so each landing on a penalty square takes 5 off once. Nothing keeps the
+        // values from going negative.
+        if (seenom != randomnumbermile.coun || seenof != randomnumberfemile.counf)
+        {
+            StartCoroutine(waiit(seenom != randomnumbermile.coun ? randomnumbermile.coun : 0, seenof != randomnumberfemile.counf ? randomnumberfemile.counf : 0));
+        }
         seenom = randomnumbermile.coun;
         seenof = randomnumberfemile.counf;
-        // One coroutine per frame means every frame after the three-second delay subtracts 5 again
-        // while the square is unchanged. Nothing keeps the values from going negative.
-        StartCoroutine(waiit());
 	}
 
-    IEnumerator waiit()
+    IEnumerator waiit(int seenom, int seenof)
     {
         yield return new WaitForSeconds(3f);
         if (seenom == 25)

@@ -96,10 +96,10 @@ public class gametests
         run(penalty, 2.9f);
         Assert.Equal(100, watret.coun);
         run(penalty, 0.2f);
-        Assert.True(watret.coun < 100);
-        int before = watret.coun;
-        run(penalty, step);
-        Assert.Equal(before - 5, watret.coun);
+        Assert.Equal(95, watret.coun);
+        randomnumberfemile.counf = 70;
+        run(penalty, 4f);
+        Assert.Equal(95, watret.coun);
         Assert.Equal(100, watret.counf);
     }
 
