@@ -18,10 +18,10 @@ public class randomplayer : MonoBehaviour
 
 
 	void Start () {
-        StartCoroutine(wwww());
+        StartCoroutine(waitpick());
 	}
 
-    IEnumerator wwww()
+    IEnumerator waitpick()
     {
         yield return new WaitForSeconds(3f);
         // Integer Range excludes the upper bound, so g is only 1 or 2: 1 shows mail, 2 shows
@@ -48,13 +48,13 @@ public class randomplayer : MonoBehaviour
     void deac()
     {
         randomphot.SetActive(false);
-        StartCoroutine(nonon());
+        StartCoroutine(waithide());
     }
 
     /// <summary>
     /// The pictures and randomep stay visible for one second after the pick.
     /// </summary>
-    IEnumerator nonon()
+    IEnumerator waithide()
     {
         yield return new WaitForSeconds(1f);
         randomep.SetActive(false);
