@@ -27,11 +27,11 @@ public class seetheprize : MonoBehaviour
         seenum = randomnumbermile.coun;
         // A new coroutine starts every frame, so after the first two seconds openprize runs about
         // once per frame.
-        StartCoroutine(wwww());
+        StartCoroutine(waitprize());
 
     }
 
-    IEnumerator wwww()
+    IEnumerator waitprize()
     {
         yield return new WaitForSeconds(2f);
         openprize();

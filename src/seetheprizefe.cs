@@ -26,10 +26,10 @@ public class seetheprizefe : MonoBehaviour {
         seenumfe = randomnumberfemile.counf;
         // A new coroutine starts every frame, so after the first two seconds openprize runs about
         // once per frame.
-        StartCoroutine(wwww());
+        StartCoroutine(waitprize());
     }
 
-    IEnumerator wwww()
+    IEnumerator waitprize()
     {
         yield return new WaitForSeconds(2f);
         openprize();
