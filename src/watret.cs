@@ -26,13 +26,13 @@ public class watret : MonoBehaviour
         // values from going negative.
         if (seenom != randomnumbermile.coun || seenof != randomnumberfemile.counf)
         {
-            StartCoroutine(waiit(seenom != randomnumbermile.coun ? randomnumbermile.coun : 0, seenof != randomnumberfemile.counf ? randomnumberfemile.counf : 0));
+            StartCoroutine(waitpenalty(seenom != randomnumbermile.coun ? randomnumbermile.coun : 0, seenof != randomnumberfemile.counf ? randomnumberfemile.counf : 0));
         }
         seenom = randomnumbermile.coun;
         seenof = randomnumberfemile.counf;
 	}
 
-    IEnumerator waiit(int seenom, int seenof)
+    IEnumerator waitpenalty(int seenom, int seenof)
     {
         yield return new WaitForSeconds(3f);
         if (seenom == 25)
